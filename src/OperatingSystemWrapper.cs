@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 namespace System
 {
     [ExcludeFromCodeCoverage]
-    internal sealed class OperatingSystemWrapper : IOperatingSystem
+    public sealed class OperatingSystemWrapper : IOperatingSystem
     {
         /// <inheritdoc />
         public string VersionString

@@ -13,6 +13,6 @@ namespace System.Windows.Forms
         /// Gets the Screen for a specific System.Drawing.Point
         /// </summary>
         /// <param name="point">A System.Drawing.Point to retrieve the Screen from.</param>
-        Screen FromPoint(Point point);
+        Screen FromPoint(Drawing.Point point);
     }
 }

@@ -7,7 +7,7 @@ namespace System.Windows.Forms
     public sealed class ScreenWrapper : IScreen
     {
         /// <inheritdoc />
-        public Screen FromPoint(Point point)
+        public Screen FromPoint(Drawing.Point point)
         {
             // Returns the screen containing the point, or the nearest one when the point is off
             // every screen.
