@@ -11,7 +11,7 @@ namespace System.ServiceProcess
         {
             // Each call makes a new controller holding its own handle; the caller owns and
             // disposes it.
-            return new ServiceControllerWrapper(new ServiceController(serviceName) as ServiceController);
+            return new ServiceControllerWrapper(new ServiceController(serviceName));
         }
 
         /// <inheritdoc />
